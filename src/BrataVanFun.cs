@@ -50,7 +50,7 @@ namespace WelriTor
         #region 对字符串进行MD5加密
         public static string GetMD5(string str)
         {
-            System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            using System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             byte[] bytValue, bytHash;
             bytValue = System.Text.Encoding.UTF8.GetBytes(str);
             bytHash = md5.ComputeHash(bytValue);
