@@ -23,9 +23,7 @@ namespace WelriTor
         /// <returns>替换后的字符串</returns>
         public static string StrToSql(string strText)
         {
-            string strReturnValue = null;
-            strReturnValue = strText.Replace("'", "''");
-            return strReturnValue;
+            return strText.Replace("'", "''");
         }
 
         /// <summary>
